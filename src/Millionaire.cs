@@ -91,10 +91,9 @@ namespace Millionaire
                 // cleared just above.
                 Make_Random_Answers(rand.Next(0, 4));//рандомим выпадение нового варианта ответов
             }
-            // SelectedIndex is moved only by Change_questions and Start_Game, so this still shows
-            // the row of the question just answered. Index 1 is the "15 - 1000000" row, so this
-            // branch runs on a click made on the 15th question.
-            if (progress_bar.SelectedIndex == 1)
+            // change_index reaches 0 only with the 15th right answer, so a wrong answer on the
+            // 15th question does not win.
+            if (change_index == 0)
             {
                 progress_bar.SelectedIndex = 1;
                 Switch_of_Buttons();//Отключение кнопок ответов
@@ -286,7 +285,7 @@ namespace Millionaire
             Hall_Help_Buttton.Enabled = false;//выключение кнопки
             // Image.FromFile resolves the path against the current working directory and throws if
             // the file is absent.
-            Hall_Help_Buttton.Image = System.Drawing.Image.FromFile("Image\\6.jpg"); //После нажатия на подсказку необходимо заменить картинку кнопки
+            Hall_Help_Buttton.Image = System.Drawing.Image.FromFile("Image/6.jpg"); //После нажатия на подсказку необходимо заменить картинку кнопки
         }
         private void Fifty_Fifty_Click(object sender, EventArgs e)
         {
@@ -310,7 +309,7 @@ namespace Millionaire
                 }
             }
             Fifty_Fifty_mode = true;
-            Fifty_Button.Image = System.Drawing.Image.FromFile("Image\\4.jpg");
+            Fifty_Button.Image = System.Drawing.Image.FromFile("Image/4.jpg");
             Fifty_Button.Enabled = false;
         }
 
@@ -318,7 +317,7 @@ namespace Millionaire
         {
             //Меняется картинка кнопки, кнопки после нажатия станоаиться недоступной, 
             //открывается окно "друга" и получается ответ
-            Phone_Call_Button.Image = System.Drawing.Image.FromFile("Image\\5.jpg");
+            Phone_Call_Button.Image = System.Drawing.Image.FromFile("Image/5.jpg");
             Phone_Call_Button.Enabled = false;
             Friend_pictureBox.Visible = true;
             Friend_help_label.Text = "Я думаю это " + Get_Right_Answer();
@@ -537,7 +536,7 @@ namespace Millionaire
             // 
             // answer_1
             // 
-            this.answer_1.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.answer_1.BackColor = System.Drawing.Color.Black;
             this.answer_1.Enabled = false;
             this.answer_1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.answer_1.ForeColor = System.Drawing.SystemColors.Window;
@@ -551,7 +550,7 @@ namespace Millionaire
             // 
             // answer_2
             // 
-            this.answer_2.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.answer_2.BackColor = System.Drawing.Color.Black;
             this.answer_2.Enabled = false;
             this.answer_2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.answer_2.ForeColor = System.Drawing.SystemColors.Window;
@@ -565,7 +564,7 @@ namespace Millionaire
             // 
             // answer_3
             // 
-            this.answer_3.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.answer_3.BackColor = System.Drawing.Color.Black;
             this.answer_3.Enabled = false;
             this.answer_3.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.answer_3.ForeColor = System.Drawing.SystemColors.Window;
@@ -579,7 +578,7 @@ namespace Millionaire
             // 
             // answer_4
             // 
-            this.answer_4.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.answer_4.BackColor = System.Drawing.Color.Black;
             this.answer_4.Enabled = false;
             this.answer_4.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.answer_4.ForeColor = System.Drawing.SystemColors.Window;
@@ -627,7 +626,7 @@ namespace Millionaire
             // question_window
             // 
             this.question_window.AccessibleRole = System.Windows.Forms.AccessibleRole.Text;
-            this.question_window.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.question_window.BackColor = System.Drawing.Color.Black;
             this.question_window.Cursor = System.Windows.Forms.Cursors.Arrow;
             this.question_window.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.question_window.ForeColor = System.Drawing.SystemColors.Info;
