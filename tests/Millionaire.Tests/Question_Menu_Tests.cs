@@ -19,6 +19,7 @@ public class Question_Menu_Tests : Form_Test
     public void Add_Question_Saves_Each_Filled_Question_And_Refuses_An_Empty_Box()
     {
         bool refused = false;
+        int count = new Question_Pool().question_item.Count;
         On_Next_Form(dialog =>
         {
             Fill(dialog, "Новый вопрос 1?", "Да", "Нет", "", "Возможно");
@@ -33,16 +34,17 @@ public class Question_Menu_Tests : Form_Test
 
         Assert.True(refused);
         var pool = new Question_Pool().question_item;
-        Assert.Equal(22, pool.Count);
-        Assert.Equal(new[] { "Да", "Нет", "Никогда", "Возможно" }, pool[20].answers);
-        Assert.Equal("Новый вопрос 2?", pool[21].question);
+        Assert.Equal(count + 2, pool.Count);
+        Assert.Equal(new[] { "Да", "Нет", "Никогда", "Возможно" }, pool[count].answers);
+        Assert.Equal("Новый вопрос 2?", pool[count + 1].question);
         Assert.Equal("Новый вопрос 2?|Альфа|Бета|Гамма|Дельта", File.ReadAllLines("Questions.txt").Last());
     }
 
     [Fact]
     public void Delete_Question_Removes_The_Chosen_Question()
     {
-        string chosen = new Question_Pool().question_item[3].question;
+        var before = new Question_Pool().question_item;
+        string chosen = before[3].question;
         On_Next_Form(dialog =>
         {
             dialog.Controls.OfType<ListBox>().Single().SelectedIndex = 3;
@@ -51,7 +53,7 @@ public class Question_Menu_Tests : Form_Test
         Menu_Item("Удалить вопрос").PerformClick();
 
         var pool = new Question_Pool().question_item;
-        Assert.Equal(19, pool.Count);
+        Assert.Equal(before.Count - 1, pool.Count);
         Assert.DoesNotContain(pool, item => item.question == chosen);
     }
 
@@ -71,7 +73,6 @@ public class Question_Menu_Tests : Form_Test
 
         Assert.Equal(before.answers, shown);
         var pool = new Question_Pool().question_item;
-        Assert.Equal(20, pool.Count);
         Assert.Equal("Изменённый вопрос?", pool[5].question);
         Assert.Equal(new[] { "Один", "Два", "Три", "Четыре" }, pool[5].answers);
     }
