@@ -69,9 +69,6 @@ namespace Millionaire
             }
             //задаем обьект для кнопки
             Button current_button = (Button)sender;
-            //Очищаем массив, в котором хранится рандомные варианты ответов
-            //это сделано для того, чтобы в следующий раз рандом для ответов был соотвесвующим.
-            mass_for_answers.Clear();
             // An answer counts as right if its text equals answers[0] of any loaded question, not
             // only the current one. Get_Right_Answer returns "none" when nothing matches.
             if (current_button.Text == Get_Right_Answer(current_button.Text))//если выпал вопрос с правильным ответом
@@ -87,8 +84,12 @@ namespace Millionaire
                 это нужно в дальнейшем для рандома вопросов. Дуля в шкале(для кол-ва денег)это эти дуля(" ")  1 элемент progress_bar.item[]
                 */
                 i++;
-                // The answer order is drawn again only on a right answer, because the list was
-                // cleared just above.
+                Switch_of_Buttons();//до следующего вопроса ответ не засчитывается повторно
+                //Очищаем массив, в котором хранится рандомные варианты ответов
+                //это сделано для того, чтобы в следующий раз рандом для ответов был соотвесвующим.
+                mass_for_answers.Clear();
+                // The answer order is cleared and drawn again only on a right answer, so after a
+                // wrong one Next shows the same question in the same order.
                 Make_Random_Answers(rand.Next(0, 4));//рандомим выпадение нового варианта ответов
             }
             // change_index reaches 0 only with the 15th right answer, so a wrong answer on the
@@ -97,6 +98,7 @@ namespace Millionaire
             {
                 progress_bar.SelectedIndex = 1;
                 Switch_of_Buttons();//Отключение кнопок ответов
+                Next_Quest_Button.Enabled = false;
                 Win_label.Visible = true;//отображение надписи что игра выиграна
                 Win_picture.Visible = true;//отображение картинки для победы
                 Hide_Galkin_Face();//Скрытие фейса Галкина
@@ -198,12 +200,17 @@ namespace Millionaire
         /// </summary>
         private void Start_Game(object sender, EventArgs e)
         {//Управление доступностью элементов при первом запуске
+            Questions = new Question_Pool();// Создание обьекта о вопросах для инициализации и на основании этого будет проводиться игра
+            if (Questions.question_item.Count < 15)
+            {
+                MessageBox.Show("Для игры нужно не меньше 15 вопросов", "Ошибка");
+                return;
+            }
             // Turning off the start item and the question menus stops a restart or a pool edit in
             // the middle of a game.
             начатьИгруToolStripMenuItem.Enabled = false;//Запрет использование кнопки старта запуска игры
             Menu_Questions.Enabled = false;
             right_answers = new List<string>();// Создание листа в который будут подгружаться правильные вварианты ответов из всех вопросов 			
-            Questions = new Question_Pool();// Создание обьекта о вопросах для инициализации и на основании этого будет проводиться игра
             Load_Right_Answers();//Загрузка правильных вариантов ответов(по такому принципу!!!!!!!)		
             Make_Random_Questions(rand.Next(0, Questions.question_item.Count));//группа вызывающих рандомных функция
             Make_Random_Answers(rand.Next(0, 4));//группа вызывающих рандомных функция
@@ -216,6 +223,7 @@ namespace Millionaire
             Hall_Help_Buttton.Enabled = true;
             Fifty_Button.Enabled = true;
             Phone_Call_Button.Enabled = true;
+            Next_Quest_Button.Enabled = true;
             question_window.Visible = true;
             progress_bar.SelectedIndex = change_index;
 
@@ -403,7 +411,7 @@ namespace Millionaire
             answer_4.Enabled = true;
         }
         /// <summary>
-        /// On Yes the exit button and the answer buttons are locked, and the leave picture is
+        /// On Yes the exit, next and answer buttons are locked, and the leave picture is
         /// shown. Clicking that picture runs Finish.
         /// </summary>
         private void Take_money(object sender, EventArgs e)//Обработка кнопки при выходе
@@ -413,6 +421,7 @@ namespace Millionaire
             if (result == DialogResult.Yes)
             {   
                 Exit_button.Enabled = false;
+                Next_Quest_Button.Enabled = false;
                 Exit_pictureBox.Visible = true;
                 Switch_of_Buttons();
                 Hide_Galkin_Face();
@@ -748,6 +757,7 @@ namespace Millionaire
             // Next_Quest_Button
             // 
             this.Next_Quest_Button.AutoSize = true;
+            this.Next_Quest_Button.Enabled = false;
             this.Next_Quest_Button.Image = ((System.Drawing.Image)(resources.GetObject("Next_Quest_Button.Image")));
             this.Next_Quest_Button.Location = new System.Drawing.Point(12, 41);
             this.Next_Quest_Button.Name = "Next_Quest_Button";

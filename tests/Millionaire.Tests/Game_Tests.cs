@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -25,9 +27,14 @@ public class Game_Tests : Form_Test
     public void Right_Answer_Counts_And_Wrong_Answer_Counts_Nothing()
     {
         string question = Get<TextBox>("question_window").Text;
+        var output = Console.Out;
+        var console = new StringWriter();
+        Console.SetOut(console);
         Answer_Button(false).PerformClick();
         Assert.False(Get<PictureBox>("Galkin_Face").Visible);
         Click("Next_Quest_Button");
+        Console.SetOut(output);
+        Assert.Equal("", console.ToString());
         Assert.Equal(question, Get<TextBox>("question_window").Text);
         Assert.Equal("1 - 100", Get<ListBox>("progress_bar").SelectedItem);
 
@@ -41,6 +48,7 @@ public class Game_Tests : Form_Test
     public void Next_Question_Climbs_The_Ladder()
     {
         string question = Get<TextBox>("question_window").Text;
+        Answer_Button(true).PerformClick();
         Answer_Button(true).PerformClick();
         Click("Next_Quest_Button");
         Assert.NotEqual(question, Get<TextBox>("question_window").Text);
@@ -68,6 +76,7 @@ public class Game_Tests : Form_Test
         Answer_Button(true).PerformClick();
         Assert.Equal("Вы выиграли!!!", Get<Label>("Win_label").Text);
         Assert.True(Get<Label>("Win_label").Visible && Get<PictureBox>("Win_picture").Visible);
+        Click("Next_Quest_Button");
         Assert.All(Answers(), button => Assert.False(button.Enabled));
 
         Click_Picture("Win_picture");
@@ -89,6 +98,7 @@ public class Game_Tests : Form_Test
         Click("Exit_button");
         Assert.False(Get<Button>("Exit_button").Enabled);
         Assert.True(Get<PictureBox>("Exit_pictureBox").Visible);
+        Click("Next_Quest_Button");
         Assert.All(Answers(), button => Assert.False(button.Enabled));
 
         Click_Picture("Exit_pictureBox");
@@ -136,5 +146,26 @@ public class Game_Tests : Form_Test
     {
         Menu_Item("Выход").PerformClick();
         Assert.True(form.IsDisposed);
+    }
+}
+
+public class Before_Game_Tests : Form_Test
+{
+    [Fact]
+    public void Next_Question_Waits_For_The_Game()
+    {
+        Click("Next_Quest_Button");
+        Assert.All(Answers(), button => Assert.False(button.Enabled));
+    }
+
+    [Fact]
+    public void Start_Game_Refuses_A_Base_Of_Fewer_Than_15_Questions()
+    {
+        File.WriteAllLines("Questions.txt", File.ReadAllLines("Questions.txt").Take(14));
+        bool refused = false;
+        On_Next_Form(box => { refused = true; Press(box, "OK"); });
+        Menu_Item("Начать Игру").PerformClick();
+        Assert.True(refused);
+        Assert.True(Menu_Item("Начать Игру").Enabled && Menu_Item("Вопросы").Enabled);
     }
 }
